@@ -1057,8 +1057,6 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             System.Web.UI.ScriptManager @__ctrl1;
-            @__ctrl1 = this.@__BuildControlScriptManager1();
-            @__parser.AddParsedSubObject(@__ctrl1);
             // Static markup from offset 1082, 455 bytes long, up to the Batch label. It must match
             // the resource offsets written in the head section.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1082, 455, true));
@@ -1327,6 +1325,7 @@ namespace ASP {
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
             System.Web.UI.UpdatePanel @__ctrl1;
             @__ctrl1 = this.@__BuildControlUpdatePanel6();
             @__parser.AddParsedSubObject(@__ctrl1);
