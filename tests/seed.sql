@@ -8,7 +8,7 @@ INSERT INTO student VALUES
     (4, '24CS04', 'Dinesh', 1, 2024, 1, 'B', 0), (5, '24CS05', 'Ezhil', 1, 2024, 1, 'A', 1), (6, '20CS01', 'Farook', 1, 2020, 1, 'A', 1),
     (7, '23CS01', 'Gopi', 1, 2023, 1, NULL, 0), (8, '24PH01', 'Hari', 2, 2024, 4, NULL, 0);
 INSERT INTO subject VALUES (1, 'DS101', 'Data Structures', 1, 2024, 1), (2, 'AL102', 'Algorithms', 1, 2024, 1), (3, 'CD201', 'Compilers', 1, 2024, 2);
-INSERT INTO test VALUES (1, 'CIA 1', 1, 2024, 1), (2, 'CIA 2', 1, 2024, 1), (3, 'CIA 3', 1, 2024, 1), (4, 'CIA 1', 1, 2024, 2);
+INSERT INTO test VALUES (1, 'CIA 1', 1, 2024, 1), (2, 'CIA 2', 1, 2024, 1), (3, 'CIA 3', 1, 2024, 1), (4, 'CIA 1', 1, 2024, 2), (5, 'CIA 4', 1, 2024, 1);
 INSERT INTO exam VALUES (1, 1, 1, 50, 25), (2, 2, 1, 50, 25), (3, 3, 2, 50, 25), (4, 1, 2, 50, 25), (5, 4, 3, 50, 25);
 INSERT INTO course_outcome VALUES (1, 'CO1'), (2, 'CO2'), (3, 'CO3');
 -- Data Structures: CO1 has 20 marks (questions 1 and 3), CO2 30 (questions 2 and 4); Algorithms has no questions.
