@@ -1,5 +1,6 @@
-// Small replacement for AjaxControlToolkit's PopupControlExtender, which no registry here serves:
-// only the members the pages set.
+// Part of the small AjaxControlToolkit replacement (AjaxControlToolkit is not served here): the
+// panel named by PopupControlID stays hidden until its target box is clicked, then shows below it
+// and hides again on a click elsewhere.
 namespace AjaxControlToolkit
 {
     public enum PopupControlPopupPosition
@@ -7,10 +8,24 @@ namespace AjaxControlToolkit
         Bottom
     }
 
-    public class PopupControlExtender : System.Web.UI.Control
+    public class PopupControlExtender : ExtenderBase
     {
-        public string TargetControlID { get; set; }
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
+
+        protected override string Script()
+        {
+            return PlaceBelow + @"
+                var target = document.getElementById(" + ClientIdOf(TargetControlID) + @"), popup = document.getElementById(" + ClientIdOf(PopupControlID) + @");
+                if (!target || !popup) return;
+                popup.style.display = 'none';
+                target.addEventListener('click', function (e) {
+                    popup.style.display = 'block';
+                    placeBelow(popup, target);
+                    e.stopPropagation();
+                });
+                popup.addEventListener('click', function (e) { e.stopPropagation(); });
+                document.addEventListener('click', function () { popup.style.display = 'none'; });";
+        }
     }
 }
