@@ -77,20 +77,12 @@ public class MarkMod_Assessment_Course_Report : System.Web.UI.Page
         ScriptManager1.RegisterPostBackControl(Excel);
         if (!IsPostBack)
         {
-            Bind(ddlcollege, DataAccess.Select("select college_name, college_code from college order by college_name"));
-            Bind(cblco, DataAccess.Select("select co_name, co_no from course_outcome order by co_no"));
+            ClassLists.Bind(ddlcollege, DataAccess.Select("select college_name, college_code from college order by college_name"));
+            ClassLists.Bind(cblco, DataAccess.Select("select co_name, co_no from course_outcome order by co_no"));
             TickAll(cblco, true);
             Summarise(cblco, cbco, txtco, "CO");
             LoadCollege();
         }
-    }
-
-    static void Bind(ListControl list, DataTable table)
-    {
-        list.DataSource = table;
-        list.DataTextField = table.Columns[0].ColumnName;
-        list.DataValueField = table.Columns[table.Columns.Count - 1].ColumnName;
-        list.DataBind();
     }
 
     static void TickAll(CheckBoxList list, bool ticked)
@@ -114,45 +106,40 @@ public class MarkMod_Assessment_Course_Report : System.Web.UI.Page
 
     void LoadCollege()
     {
-        Bind(ddlbatch, DataAccess.Select("select distinct batch_year from student where college_code = @p0 order by batch_year desc", ddlcollege.SelectedValue));
-        Bind(ddldegree, DataAccess.Select("select course_name, degree_code from degree where college_code = @p0 order by course_name", ddlcollege.SelectedValue));
+        ClassLists.Bind(ddlbatch, DataAccess.Select("select distinct batch_year from student where college_code = @p0 order by batch_year desc", ddlcollege.SelectedValue));
+        ClassLists.Bind(ddldegree, DataAccess.Select("select course_name, degree_code from degree where college_code = @p0 order by course_name", ddlcollege.SelectedValue));
         LoadDegree();
     }
 
     void LoadDegree()
     {
-        Bind(ddlbranch, DataAccess.Select("select dept_name, branch_code from branch where degree_code = @p0 order by dept_name", ddldegree.SelectedValue));
+        ClassLists.Branches(ddlbranch, ddldegree.SelectedValue);
         LoadBranch();
     }
 
     void LoadBranch()
     {
-        ddlsemester.Items.Clear();
-        foreach (DataRow row in DataAccess.Select("select semesters from branch where branch_code = @p0", ddlbranch.SelectedValue).Rows)
-            for (int semester = 1; semester <= Convert.ToInt32(row[0]); semester++)
-                ddlsemester.Items.Add(semester.ToString());
+        ClassLists.Semesters(ddlsemester, ddlbranch.SelectedValue);
         LoadClass();
     }
 
     // Batch and branch together make the class: its sections, then its subjects.
     void LoadClass()
     {
-        Bind(ddlsection, DataAccess.Select("select distinct section from student where batch_year = @p0 and branch_code = @p1 and ifnull(section, '') <> '' order by section",
-            ddlbatch.SelectedValue, ddlbranch.SelectedValue));
-        ddlsection.Enabled = ddlsection.Items.Count > 0;
+        ClassLists.Sections(ddlsection, ddlbatch.SelectedValue, ddlbranch.SelectedValue);
         LoadSemester();
     }
 
     void LoadSemester()
     {
-        Bind(ddl_subject, DataAccess.Select("select subject_name, subject_no from subject where batch_year = @p0 and branch_code = @p1 and semester = @p2 order by subject_code",
+        ClassLists.Bind(ddl_subject, DataAccess.Select("select subject_name, subject_no from subject where batch_year = @p0 and branch_code = @p1 and semester = @p2 order by subject_code",
             ddlbatch.SelectedValue, ddlbranch.SelectedValue, ddlsemester.SelectedValue));
         LoadSubject();
     }
 
     void LoadSubject()
     {
-        Bind(cbltest, DataAccess.Select("select distinct t.test_name, t.test_no from test t join exam e on e.test_no = t.test_no where t.batch_year = @p0 and t.branch_code = @p1 and t.semester = @p2 and e.subject_no = @p3 order by t.test_no",
+        ClassLists.Bind(cbltest, DataAccess.Select("select distinct t.test_name, t.test_no from test t join exam e on e.test_no = t.test_no where t.batch_year = @p0 and t.branch_code = @p1 and t.semester = @p2 and e.subject_no = @p3 order by t.test_no",
             ddlbatch.SelectedValue, ddlbranch.SelectedValue, ddlsemester.SelectedValue, ddl_subject.SelectedValue));
         TickAll(cbltest, true);
         Summarise(cbltest, chktest, txttest, "Test");
@@ -207,30 +194,33 @@ public class MarkMod_Assessment_Course_Report : System.Web.UI.Page
         HideResult();
     }
 
+    // A picker's change: Select All ticks or clears every item first.
+    void Picked(CheckBoxList list, CheckBox selectAll, TextBox box, string name, bool bySelectAll)
+    {
+        if (bySelectAll)
+            TickAll(list, selectAll.Checked);
+        Summarise(list, selectAll, box, name);
+        HideResult();
+    }
+
     protected void cbco_CheckedChanged(object sender, EventArgs e)
     {
-        TickAll(cblco, cbco.Checked);
-        Summarise(cblco, cbco, txtco, "CO");
-        HideResult();
+        Picked(cblco, cbco, txtco, "CO", true);
     }
 
     protected void cblco_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Summarise(cblco, cbco, txtco, "CO");
-        HideResult();
+        Picked(cblco, cbco, txtco, "CO", false);
     }
 
     protected void chktest_CheckedChanged(object sender, EventArgs e)
     {
-        TickAll(cbltest, chktest.Checked);
-        Summarise(cbltest, chktest, txttest, "Test");
-        HideResult();
+        Picked(cbltest, chktest, txttest, "Test", true);
     }
 
     protected void cbltest_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Summarise(cbltest, chktest, txttest, "Test");
-        HideResult();
+        Picked(cbltest, chktest, txttest, "Test", false);
     }
 
     // The strip carries the page's messages in Label5, with no grid.

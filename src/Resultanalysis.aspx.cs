@@ -76,7 +76,7 @@ public class Resultanalysis : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
-            Bind(ddlDegree, DataAccess.Select("select course_name, degree_code from degree order by course_name"));
+            ClassLists.Bind(ddlDegree, DataAccess.Select("select course_name, degree_code from degree order by course_name"));
             txtFromDate.Text = DateTime.Today.ToString("d/MM/yyyy", CultureInfo.InvariantCulture);
             txtToDate.Text = txtFromDate.Text;
             rdattnd_daywise.Checked = true;
@@ -87,47 +87,34 @@ public class Resultanalysis : System.Web.UI.Page
         }
     }
 
-    static void Bind(ListControl list, DataTable table)
-    {
-        list.DataSource = table;
-        list.DataTextField = table.Columns[0].ColumnName;
-        list.DataValueField = table.Columns[table.Columns.Count - 1].ColumnName;
-        list.DataBind();
-    }
-
     void LoadBatch()
     {
-        Bind(ddlBatch, DataAccess.Select("select distinct batch_year from student where passed_out = 0 or @p0 = 1 order by batch_year desc", chkincludepastout.Checked ? 1 : 0));
+        ClassLists.Bind(ddlBatch, DataAccess.Select("select distinct batch_year from student where passed_out = 0 or @p0 = 1 order by batch_year desc", chkincludepastout.Checked ? 1 : 0));
         LoadClass();
     }
 
     void LoadDegree()
     {
-        Bind(ddlBranch, DataAccess.Select("select dept_name, branch_code from branch where degree_code = @p0 order by dept_name", ddlDegree.SelectedValue));
+        ClassLists.Branches(ddlBranch, ddlDegree.SelectedValue);
         LoadBranch();
     }
 
     void LoadBranch()
     {
-        ddlSemYr.Items.Clear();
-        foreach (DataRow row in DataAccess.Select("select semesters from branch where branch_code = @p0", ddlBranch.SelectedValue).Rows)
-            for (int semester = 1; semester <= Convert.ToInt32(row[0]); semester++)
-                ddlSemYr.Items.Add(semester.ToString());
+        ClassLists.Semesters(ddlSemYr, ddlBranch.SelectedValue);
         LoadClass();
     }
 
     // Batch and branch together make the class: its sections, then its tests.
     void LoadClass()
     {
-        Bind(ddlSec, DataAccess.Select("select distinct section from student where batch_year = @p0 and branch_code = @p1 and ifnull(section, '') <> '' order by section",
-            ddlBatch.SelectedValue, ddlBranch.SelectedValue));
-        ddlSec.Enabled = ddlSec.Items.Count > 0;
+        ClassLists.Sections(ddlSec, ddlBatch.SelectedValue, ddlBranch.SelectedValue);
         LoadSemester();
     }
 
     void LoadSemester()
     {
-        Bind(ddlTest, DataAccess.Select("select test_name, test_no from test where batch_year = @p0 and branch_code = @p1 and semester = @p2 order by test_no",
+        ClassLists.Bind(ddlTest, DataAccess.Select("select test_name, test_no from test where batch_year = @p0 and branch_code = @p1 and semester = @p2 order by test_no",
             ddlBatch.SelectedValue, ddlBranch.SelectedValue, ddlSemYr.SelectedValue));
         HideResult();
     }
