@@ -82,15 +82,15 @@ public class Resultanalysis : System.Web.UI.Page
             rdattnd_daywise.Checked = true;
             foreach (var size in new[] { "10", "20", "50", "100", "Others" })
                 DropDownListpage.Items.Add(size);
-            LoadBatch();
+            BindBatches();
             LoadDegree();
         }
     }
 
-    void LoadBatch()
+    // Passed-out students' batches join the list when Include PassedOut is ticked.
+    void BindBatches()
     {
         ClassLists.Bind(ddlBatch, DataAccess.Select("select distinct batch_year from student where passed_out = 0 or @p0 = 1 order by batch_year desc", chkincludepastout.Checked ? 1 : 0));
-        LoadClass();
     }
 
     void LoadDegree()
@@ -153,7 +153,8 @@ public class Resultanalysis : System.Web.UI.Page
 
     protected void includepastout_CheckedChanged(object sender, EventArgs e)
     {
-        LoadBatch();
+        BindBatches();
+        LoadClass();
     }
 
     protected void rdattnd_daywise_CheckedChanged(object sender, EventArgs e)

@@ -45,6 +45,11 @@ public class AssessmentReportTests(SiteFixture site)
         await page.Change("ddlsection", "B");
         Assert.False(page.Shows("Showgrid"));
         Assert.False(page.Shows("printtable"));
+        // The symbol list does not post back: its change hides the result on the next postback.
+        await Go(page);
+        page.Set("ddlsymbol", "<");
+        await page.Click("Print");
+        Assert.False(page.Shows("Showgrid"));
 
         await page.Change("ddlcollege", "Beta College");
         Assert.Equal(["2024"], page.Options("ddlbatch"));
@@ -152,6 +157,8 @@ public class AssessmentReportTests(SiteFixture site)
     public async Task ExportExcelNeedsAReportNameThenSendsTheTable()
     {
         var page = await Result(await Open());
+        // Registered as a full postback, so that a browser gets the file.
+        Assert.Contains("['ctl00$MainContent$Excel']", page.Page.Body.InnerHtml);
         await page.Click("Excel");
         Assert.Equal("Please enter your report name", page.Text("Label5"));
 
