@@ -118,10 +118,16 @@ public class Resultanalysis : System.Web.UI.Page
         HideResult();
     }
 
+    // What Go shows with a result.
+    Control[] ResultControls()
+    {
+        return new Control[] { divgrid, Buttontotal, lblrecord, DropDownListpage, lblpage, TextBoxpage, lblpages, ddlpage, btnPrint,
+            norecordlbl, txtexcelname, btnExcel, btnprint_Pdf };
+    }
+
     void HideResult()
     {
-        foreach (Control control in new Control[] { divgrid, lblnorec, Buttontotal, lblrecord, DropDownListpage, TextBoxother, lblpage, TextBoxpage, LabelE,
-            lblpages, ddlpage, btnPrint, norecordlbl, txtexcelname, btnExcel, btnprint_Pdf, contentDiv })
+        foreach (Control control in ResultControls().Concat(new Control[] { lblnorec, TextBoxother, LabelE, contentDiv }))
             control.Visible = false;
     }
 
@@ -322,8 +328,7 @@ public class Resultanalysis : System.Web.UI.Page
             lblnorec.Visible = true;
             return;
         }
-        foreach (Control control in new Control[] { divgrid, Buttontotal, lblrecord, DropDownListpage, lblpage, TextBoxpage, lblpages, ddlpage, btnPrint,
-            norecordlbl, txtexcelname, btnExcel, btnprint_Pdf })
+        foreach (Control control in ResultControls())
             control.Visible = true;
         TextBoxother.Visible = DropDownListpage.SelectedValue == "Others";
         Buttontotal.Text = "Total No of Students : " + students;
