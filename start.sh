@@ -10,6 +10,7 @@ fcgi=${FCGI_PORT:-$((port + 1))}
 site=$(cd "${SITE:-$here/site}" && pwd)
 [ -f "$site/App_Data/markmod.db" ] || sqlite3 "$site/App_Data/markmod.db" < "$site/App_Data/schema.sql"
 run=$(mktemp -d)
+chmod 755 "$run" # nginx's workers write request bodies to temporary files in it
 sed -e "s|@PORT@|$port|; s|@FCGI_PORT@|$fcgi|; s|@SITE@|$site|; s|@RUN@|$run|" "$here/nginx.conf" > "$run/nginx.conf"
 trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
 trap 'exit 0' INT TERM

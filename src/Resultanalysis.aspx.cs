@@ -416,6 +416,7 @@ public class Resultanalysis : System.Web.UI.Page
     {
         var printMaster = new usercontrols_printmaster_ascx();
         printMaster.InitializeAsUserControl(Page);
+        printMaster.EnableViewState = false; // it renders in this request; it is not created again
         contentDiv.Controls.Clear();
         contentDiv.Controls.Add(printMaster);
         printMaster.Show(DataAccess.Select("select college_code from degree where degree_code = @p0", ddlDegree.SelectedValue).Rows[0][0].ToString(),

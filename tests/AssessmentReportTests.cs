@@ -182,6 +182,9 @@ public class AssessmentReportTests(SiteFixture site)
         Assert.Contains("Batch: 2024, Degree: B.E., Branch: CSE, Sem: 1, Sec: A, Subject: Data Structures, Tests: CIA 1, CIA 2", copy);
         Assert.Equal("66.67", page["Printcontrol"].QuerySelectorAll("tr")[1].Children[5].TextContent);
         Assert.Contains("printElement('ctl00_MainContent_Printcontrol');", page.Page.Body.InnerHtml);
+        // The printed copy grows the view state; the next postback is still answered with the page.
+        await page.Change("ddl_subject", "Algorithms");
+        Assert.False(page.Shows("Printcontrol"));
     }
 
     [Fact]

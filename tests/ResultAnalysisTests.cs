@@ -192,5 +192,20 @@ public class ResultAnalysisTests(SiteFixture site)
         Assert.Contains("Test: CIA 1", copy);
         Assert.Equal(9, page["contentDiv"].QuerySelectorAll("tr").Length);
         Assert.Contains("PrintDiv();", page.Page.Body.InnerHtml);
+        // The print master keeps no view state, so the next postback loads the page's own.
+        await page.Change("ddlBatch", "2023");
+        Assert.False(page.Shows("contentDiv"));
+    }
+
+    [Fact]
+    public async Task APostbackOfFortyKilobytesIsAnsweredWithThePage()
+    {
+        var page = await Open();
+        var field = page.Page.CreateElement("input");
+        field.SetAttribute("name", "padding");
+        field.SetAttribute("value", new string('x', 40 * 1024));
+        page.Page.Forms[0].AppendChild(field);
+        await page.Click("btnGo");
+        Assert.Equal(["2024", "2023"], page.Options("ddlBatch"));
     }
 }
