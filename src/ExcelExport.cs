@@ -2,7 +2,8 @@ using System.Web;
 
 /// <summary>
 /// Sends a report's HTML table as an Excel file: the table served as application/vnd.ms-excel,
-/// as an attachment named after the report.
+/// as an attachment named after the report, quoted (a backslash escaped) so that a comma or
+/// semicolon stays in the name.
 /// </summary>
 public static class ExcelExport
 {
@@ -10,7 +11,7 @@ public static class ExcelExport
     {
         response.Clear();
         response.ContentType = "application/vnd.ms-excel";
-        response.AddHeader("Content-Disposition", "attachment; filename=" + reportName + ".xls");
+        response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportName.Replace("\\", "\\\\") + ".xls\"");
         response.Write(table);
         response.End();
     }

@@ -165,9 +165,14 @@ public class AssessmentReportTests(SiteFixture site)
         page.Set("txtreptname", "attainment");
         await page.Click("Excel");
         Assert.Equal("application/vnd.ms-excel", page.Response.Content.Headers.ContentType.MediaType);
-        Assert.Equal("attachment; filename=attainment.xls", page.Response.Content.Headers.ContentDisposition.ToString());
+        Assert.Equal("attachment; filename=\"attainment.xls\"", page.Response.Content.Headers.ContentDisposition.ToString());
         string file = await page.Response.Content.ReadAsStringAsync();
         Assert.Matches("<td>CO2</td><td[^>]*>30</td>", file.Replace("\r", "").Replace("\n", "").Replace("\t", ""));
+
+        // The name box lets through commas, which a browser reads as a second header unless the name is quoted.
+        page.Set("txtreptname", "CO(1,2)");
+        await page.Click("Excel");
+        Assert.Equal("attachment; filename=\"CO(1,2).xls\"", page.Response.Content.Headers.GetValues("Content-Disposition").Single());
     }
 
     [Fact]

@@ -163,7 +163,7 @@ public class ResultAnalysisTests(SiteFixture site)
         page.Set("txtexcelname", "cia1");
         await page.Click("btnExcel");
         Assert.Equal("application/vnd.ms-excel", page.Response.Content.Headers.ContentType.MediaType);
-        Assert.Equal("attachment; filename=cia1.xls", page.Response.Content.Headers.ContentDisposition.ToString());
+        Assert.Equal("attachment; filename=\"cia1.xls\"", page.Response.Content.Headers.ContentDisposition.ToString());
         string file = await page.Response.Content.ReadAsStringAsync();
         foreach (var cell in new[] { "Anu", "Bala", "Chitra", "Pass %" })
             Assert.Contains($"<td>{cell}</td>", file);
