@@ -333,8 +333,12 @@ public class MarkMod_Assessment_Course_Report : System.Web.UI.Page
         return writer.ToString();
     }
 
+    // A change that hid the result, such as the symbol's raised before the click, leaves nothing
+    // to export or print.
     protected void Excel_OnClick(object sender, EventArgs e)
     {
+        if (!Showgrid.Visible)
+            return;
         if (txtreptname.Text.Trim() == "")
         {
             Label5.Text = "Please enter your report name";
@@ -346,6 +350,8 @@ public class MarkMod_Assessment_Course_Report : System.Web.UI.Page
 
     protected void Print_OnClick(object sender, EventArgs e)
     {
+        if (!Showgrid.Visible)
+            return;
         string details = "Batch: " + ddlbatch.SelectedValue + ", Degree: " + ddldegree.SelectedItem + ", Branch: " + ddlbranch.SelectedItem
             + ", Sem: " + ddlsemester.SelectedValue + ", Sec: " + ddlsection.SelectedValue + ", Subject: " + ddl_subject.SelectedItem
             + ", Tests: " + string.Join(", ", Ticked(cbltest).Select(test => test.Text));

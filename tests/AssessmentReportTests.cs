@@ -50,6 +50,7 @@ public class AssessmentReportTests(SiteFixture site)
         page.Set("ddlsymbol", "<");
         await page.Click("Print");
         Assert.False(page.Shows("Showgrid"));
+        Assert.DoesNotContain("printElement(", page.Page.Body.InnerHtml);
 
         await page.Change("ddlcollege", "Beta College");
         Assert.Equal(["2024"], page.Options("ddlbatch"));
@@ -173,6 +174,12 @@ public class AssessmentReportTests(SiteFixture site)
         page.Set("txtreptname", "CO(1,2)");
         await page.Click("Excel");
         Assert.Equal("attachment; filename=\"CO(1,2).xls\"", page.Response.Content.Headers.GetValues("Content-Disposition").Single());
+
+        // A changed symbol hides the result first: no empty file is sent.
+        page.Set("ddlsymbol", "<");
+        await page.Click("Excel");
+        Assert.Equal("text/html", page.Response.Content.Headers.ContentType.MediaType);
+        Assert.False(page.Shows("Showgrid"));
     }
 
     [Fact]
