@@ -389,8 +389,12 @@ public class Resultanalysis : System.Web.UI.Page
         return writer.ToString();
     }
 
+    // A change that hid the result, such as a wrong date typed just before the click, leaves
+    // nothing to export or print.
     protected void btnExcel_Click(object sender, EventArgs e)
     {
+        if (!divgrid.Visible)
+            return;
         if (txtexcelname.Text.Trim() == "")
         {
             norecordlbl.Text = "Please enter your report name";
@@ -408,12 +412,16 @@ public class Resultanalysis : System.Web.UI.Page
 
     protected void btnprint_Pdf_Click(object sender, EventArgs e)
     {
+        if (!divgrid.Visible)
+            return;
         contentDiv.InnerHtml = "<center><h3>" + ReportTitle + "</h3><div>" + Server.HtmlEncode(Details()) + "</div></center><br />" + ReportTable();
         PrintContent();
     }
 
     protected void btnPrint_Click(object sender, EventArgs e)
     {
+        if (!divgrid.Visible)
+            return;
         var printMaster = new usercontrols_printmaster_ascx();
         printMaster.InitializeAsUserControl(Page);
         printMaster.EnableViewState = false; // it renders in this request; it is not created again

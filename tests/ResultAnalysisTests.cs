@@ -167,6 +167,11 @@ public class ResultAnalysisTests(SiteFixture site)
         string file = await page.Response.Content.ReadAsStringAsync();
         foreach (var cell in new[] { "Anu", "Bala", "Chitra", "Pass %" })
             Assert.Contains($"<td>{cell}</td>", file);
+
+        // A date typed wrong just before the click hides the result: no file without attendance is sent.
+        page.Set("txtFromDate", "31/02/2026");
+        await page.Click("btnExcel");
+        Assert.Equal("Enter the from date as d/MM/yyyy", page.Text("lblerroe"));
     }
 
     [Fact]
@@ -179,6 +184,11 @@ public class ResultAnalysisTests(SiteFixture site)
         Assert.Contains("Batch: 2024, Degree: B.E., Branch: CSE, Sem: 1, Sec: A, Test: CIA 1, From: 1/03/2026, To: 31/03/2026, Day Wise Attendance", copy);
         Assert.Equal(9, page["contentDiv"].QuerySelectorAll("tr").Length);
         Assert.Contains("PrintDiv();", page.Page.Body.InnerHtml);
+
+        page.Set("txtToDate", "31/02/2026");
+        await page.Click("btnprint_Pdf");
+        Assert.False(page.Shows("contentDiv"));
+        Assert.DoesNotContain("PrintDiv();", page.Page.Body.InnerHtml);
     }
 
     [Fact]
