@@ -1051,7 +1051,8 @@ namespace ASP {
             // The filter attaches to txtreptname by ID. It allows the listed punctuation on top of
             // the filter type and always rejects slash and backslash.
             @__ctrl.TargetControlID = "txtreptname";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 15)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters
+                        | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = "(),.[]_";
             @__ctrl.InvalidChars = "/\\";
             return @__ctrl;

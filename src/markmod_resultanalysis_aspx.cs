@@ -986,8 +986,8 @@ namespace ASP {
             @__ctrl.TargetControlID = "txtexcelname";
             // Letters, digits and the custom characters in ValidChars are allowed. The space
             // character is not in ValidChars, so spaces cannot be typed.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)((((AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers) | AjaxControlToolkit.FilterTypes.LowercaseLetters) 
-                        | AjaxControlToolkit.FilterTypes.UppercaseLetters)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters
+                        | AjaxControlToolkit.FilterTypes.UppercaseLetters;
             // Inside the C# literal, "\\" is one backslash and "\'" is an apostrophe.
             @__ctrl.ValidChars = "!@$%^&*()_+|\\}{][\':;?><,./";
             return @__ctrl;
