@@ -24,7 +24,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public markmod_resultanalysis_aspx() {
-            string[] dependencies;
             this.AppRelativeVirtualPath = "~/MarkMod/Resultanalysis.aspx";
             // One-time setup per application domain. The static flag is not locked, so two first
             // requests at once may both run this block. Both would compute and store the same
@@ -34,15 +33,13 @@ namespace ASP {
                 // FrameworkInitialize hands it to each page before any offset-based literal is
                 // written.
                 ASP.markmod_resultanalysis_aspx.@__stringResource = this.ReadStringResource();
-                dependencies = new string[4];
-                dependencies[0] = "~/MarkMod/Resultanalysis.aspx";
-                dependencies[1] = "~/MarkMod/CAMSubSiteMaster.master";
-                dependencies[2] = "~/MarkMod/CAMSubSiteMaster.master.cs";
-                dependencies[3] = "~/MarkMod/Resultanalysis.aspx.cs";
                 // The page is rebuilt when any of these four files changes: the markup, the master
-                // page, or either code-behind file. Adding another included file means adding it
-                // here and resizing the array.
-                ASP.markmod_resultanalysis_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                // page, or either code-behind file.
+                ASP.markmod_resultanalysis_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] {
+                        "~/MarkMod/Resultanalysis.aspx",
+                        "~/MarkMod/CAMSubSiteMaster.master",
+                        "~/MarkMod/CAMSubSiteMaster.master.cs",
+                        "~/MarkMod/Resultanalysis.aspx.cs"});
                 ASP.markmod_resultanalysis_aspx.@__initialized = true;
             }
             // ScriptTimeout is in seconds. 30000000 s is about 347 days, so long report runs are
@@ -88,12 +85,8 @@ namespace ASP {
             @__ctrl.Text = "Batch";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -110,12 +103,8 @@ namespace ASP {
             // ddlBatch_SelectedIndexChanged runs against the current values of the other lists.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlBatch_SelectedIndexChanged);
             return @__ctrl;
@@ -131,12 +120,8 @@ namespace ASP {
             @__ctrl.Text = "Degree ";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -151,12 +136,8 @@ namespace ASP {
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(23, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(93, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Degree changes post back so that the dependent lists can be rebuilt by the handler.
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlDegree_SelectedIndexChanged);
@@ -173,12 +154,8 @@ namespace ASP {
             @__ctrl.Text = "Branch ";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -193,12 +170,8 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 35px;");
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(23, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(235, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Branch is the third level after batch and degree, and it posts back on change.
@@ -216,12 +189,8 @@ namespace ASP {
             @__ctrl.Text = "Sem";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -235,12 +204,8 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(23, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Semester changes post back. Section and test lists that depend on it are rebuilt
             // server-side.
@@ -258,12 +223,8 @@ namespace ASP {
             @__ctrl.Text = "Sec";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -277,12 +238,8 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(23, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Section changes post back through ddlSec_SelectedIndexChanged.
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlSec_SelectedIndexChanged);
@@ -298,12 +255,8 @@ namespace ASP {
             @__ctrl.ID = "lblFromDate";
             @__ctrl.Text = "From Date";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -317,12 +270,8 @@ namespace ASP {
             @__ctrl.ID = "txtFromDate";
             @__ctrl.Font.Bold = true;
             @__ctrl.AutoPostBack = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(75, System.Web.UI.WebControls.UnitType.Pixel);
             // AutoPostBack together with TextChanged means that picking a date posts back at once.
@@ -355,12 +304,8 @@ namespace ASP {
             @__ctrl.ID = "lblToDate";
             @__ctrl.Text = "To Date";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -374,12 +319,8 @@ namespace ASP {
             @__ctrl.ID = "txtToDate";
             @__ctrl.Font.Bold = true;
             @__ctrl.AutoPostBack = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(87, System.Web.UI.WebControls.UnitType.Pixel);
             // Behaves like the from-date box. A change posts back on blur or on a calendar pick.
@@ -412,12 +353,8 @@ namespace ASP {
             // exclusive in the browser.
             @__ctrl.GroupName = "Attendance";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Day Wise Attendance";
@@ -437,12 +374,8 @@ namespace ASP {
             @__ctrl.GroupName = "Attendance";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: -134px;");
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Hour Wise Attendance";
             @__ctrl.AutoPostBack = true;
@@ -459,12 +392,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblTest";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = " Test";
             return @__ctrl;
@@ -482,12 +411,8 @@ namespace ASP {
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(23, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(146, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The handler is named ddlTest_SelectedIndexChanged1, and the code-behind method must
             // carry exactly this name.
@@ -506,12 +431,8 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(57, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(27, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Visible by default, unlike the print buttons. Go is the main entry point that fills
             // the grid.
@@ -550,12 +471,8 @@ namespace ASP {
             @__ctrl.ID = "chkincludepastout";
             @__ctrl.Text = "Include PassedOut";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.AutoPostBack = true;
             // Toggling passed-out students posts back at once through
@@ -576,12 +493,8 @@ namespace ASP {
             @__ctrl.Checked = false;
             @__ctrl.Text = "Include Absent in Pass Pecentage";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -598,12 +511,8 @@ namespace ASP {
             // Starts hidden. btnPrint_Click can only run after code-behind makes the button
             // visible.
             @__ctrl.Visible = false;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Click += new System.EventHandler(this.btnPrint_Click);
             return @__ctrl;
@@ -618,12 +527,8 @@ namespace ASP {
             @__ctrl.ID = "lblpages";
             @__ctrl.Text = "Page";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -638,12 +543,8 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
             // Page choice posts back via ddlpage_SelectedIndexChanged.
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlpage_SelectedIndexChanged);
             return @__ctrl;
@@ -657,12 +558,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblerroe";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The colour is RGB 255, 51, 0, a red-orange, shared with lblnorec.
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
@@ -680,12 +577,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblnorec";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
             @__ctrl.Text = "There is no record found";
@@ -703,12 +596,8 @@ namespace ASP {
             @__ctrl.ID = "Buttontotal";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -723,12 +612,8 @@ namespace ASP {
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
             @__ctrl.Text = "Records Per Page";
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -743,12 +628,8 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
             @__ctrl.Visible = false;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(24, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(58, System.Web.UI.WebControls.UnitType.Pixel);
@@ -771,12 +652,8 @@ namespace ASP {
             // Hidden at first. It posts back when its text changes.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.TextChanged += new System.EventHandler(this.TextBoxother_TextChanged);
             return @__ctrl;
@@ -807,12 +684,8 @@ namespace ASP {
             @__ctrl.Text = "Page Search";
             @__ctrl.Visible = false;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(96, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -827,12 +700,8 @@ namespace ASP {
             @__ctrl.Visible = false;
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(17, System.Web.UI.WebControls.UnitType.Pixel);
             // Page search posts back on change. The entered page number is read server-side.
@@ -863,12 +732,8 @@ namespace ASP {
             @__ctrl.Visible = false;
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -882,12 +747,8 @@ namespace ASP {
             @__ctrl.ID = "Button2";
             @__ctrl.Text = "Print";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Disabled, hidden, and with no Click handler attached, so this button raises no
             // server event.
@@ -941,12 +802,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "norecordlbl";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(250, System.Web.UI.WebControls.UnitType.Pixel);
@@ -966,12 +823,8 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "display()");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1001,12 +854,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnExcel";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Export To Excel";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(127, System.Web.UI.WebControls.UnitType.Pixel);
@@ -1023,12 +872,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnprint_Pdf";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2;
-            @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Book Antiqua";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Print";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(127, System.Web.UI.WebControls.UnitType.Pixel);
@@ -1056,7 +901,6 @@ namespace ASP {
         private void @__BuildControl__control2(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
-            System.Web.UI.ScriptManager @__ctrl1;
             // Static markup from offset 1082, 455 bytes long, up to the Batch label. It must match
             // the resource offsets written in the head section.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1082, 455, true));
