@@ -953,7 +953,7 @@ namespace ASP {
             // handler must not assume a fixed column count.
             @__ctrl.Visible = false;
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.AutoGenerateColumns = true;
             // This handler is raised for header, data and footer rows alike, so it has to check
             // RowType before touching cells.

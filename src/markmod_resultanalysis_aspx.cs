@@ -562,7 +562,7 @@ namespace ASP {
                     "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The colour is RGB 255, 51, 0, a red-orange, shared with lblnorec.
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             @__ctrl.Text = "";
             // Hidden until code-behind sets Text and Visible.
             @__ctrl.Visible = false;
@@ -580,7 +580,7 @@ namespace ASP {
             @__ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             @__ctrl.Text = "There is no record found";
             // The text is preset, so showing the label needs only Visible = true.
             @__ctrl.Visible = false;
@@ -767,7 +767,7 @@ namespace ASP {
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             // Fixed 600 x 820 px. The wrapping div also fixes its width at 820 px, so the two
             // widths must change together.
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(600, System.Web.UI.WebControls.UnitType.Pixel);
