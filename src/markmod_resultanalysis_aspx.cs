@@ -1100,8 +1100,7 @@ namespace ASP {
         private System.Web.UI.PostBackTrigger @__BuildControl__control6() {
             System.Web.UI.PostBackTrigger @__ctrl;
             @__ctrl = new System.Web.UI.PostBackTrigger();
-            // The PDF print button is a full postback for the same reason as Excel export: its
-            // response is a file, not a panel refresh.
+            // The print button posts back in full too, as Excel export does.
             @__ctrl.ControlID = "btnprint_Pdf";
             return @__ctrl;
         }
@@ -1126,7 +1125,7 @@ namespace ASP {
             @__ctrl.ID = "UpdatePanel6";
             // Triggers are attached after the content template is set, and they refer to controls
             // by ID. Renaming btnExcel or btnprint_Pdf without changing these IDs sends the
-            // downloads back through a partial postback.
+            // two buttons back through a partial postback.
             this.@__BuildControl__control4(@__ctrl.Triggers);
             return @__ctrl;
         }
