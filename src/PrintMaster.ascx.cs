@@ -5,8 +5,7 @@ using System.Web.UI;
 /// <summary>
 /// The print master (~/Usercontrols/PrintMaster.ascx), built in code: a printable copy of a report
 /// headed with the college's name and address, then the report's title, a line of its filters, and
-/// its table. The pages' print scripts
-/// print its content.
+/// its table. The pages' print scripts print its content.
 /// </summary>
 public class usercontrols_printmaster_ascx : UserControl
 {
